@@ -9,7 +9,7 @@ modelBuilder.EntitySet<Product>("Products");
 modelBuilder.EntitySet<Supplier>("Suppliers");
 
 var builder = WebApplication.CreateBuilder(args);
-builder.Services.AddControllers().AddOData((ODataOptions options) => options
+builder.Services.AddControllers().AddOData(options => options
     .AddRouteComponents("odata", modelBuilder.GetEdmModel())
     .Filter().OrderBy().Select().Count().SetMaxTop(null));
 
